@@ -1,0 +1,1 @@
+dotnet Program.cs RESUME NEXT_LEVEL RESTART EXIT | diff - test.out
